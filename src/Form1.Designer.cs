@@ -30,7 +30,7 @@ namespace Hopalong_Fractals
                     // Perform cleanup step.
                     int index = 0;
                     int __EncIndex = 0;
-                    foreach (WeakReference __Item in __ENCList)
+                    foreach (WeakReference __Item in __ENCList.ToArray())
                     {
                         if (__Item.IsAlive == true)
                         {

@@ -91,9 +91,9 @@ namespace Hopalong_Fractals
                     x = Conversions.ToDouble(sx);
                     int ex = (int)Math.Round(x * scalefactor + ctr);
                     int why = (int)Math.Round(y * scalefactor + ctr);
-                    // Nothing here checks that the pixel lies inside the bitmap. The backward
-                    // orbit is relied on to stay within the drawn area at the current scale.
-                    SetRGBvalue(((why * bmscale) + ex) << 2, Color.DarkRed);
+                    // As in Calculate, only a point inside the bitmap is drawn.
+                    if (Conversions.ToBoolean(Operators.AndObject(InsideLimits(ex), InsideLimits(why))))
+                        SetRGBvalue(((why * bmscale) + ex) << 2, Color.DarkRed);
                 }
                 UnlockBitmap();
             }
@@ -362,9 +362,8 @@ namespace Hopalong_Fractals
 
             if (running)
             {
-                // Each tick draws 10 × 1000 = 10,000 iterations. The label's "thousand" unit does
-                // not match that count, so the two must be read together.
-                Npoints = checked(Npoints + 1);
+                // Each tick draws 10 × 1000 = 10,000 iterations, shown in thousands.
+                Npoints = checked(Npoints + 10);
                 Label5.Text = "No. of points:" + Conversion.Str(Npoints) + " thousand";
                 Label6.Text = "Maximum hits:" + Conversion.Str(Maxhit);
                 Label11.Text = "Point: (" + Strings.Format(x, "F") + ", " + Strings.Format(y, "F") + ")";
@@ -519,9 +518,8 @@ namespace Hopalong_Fractals
 
             x = newX;
             y = newY;
-            // NP is checked, so it throws an overflow once it passes int.MaxValue. Calculate would
-            // catch that and report it as divergence.
-            NP = checked(NP + 1);
+            // NP wraps past int.MaxValue rather than throw, which Calculate would take for divergence.
+            NP = unchecked(NP + 1);
         }
 
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -760,11 +758,10 @@ namespace Hopalong_Fractals
             // if the right button is used just change the start point
             if (e.Button == MouseButtons.Left)
                 ResetBitmap();
-            // The click is converted to maths coordinates assuming the picture box pixels map
-            // one-to-one onto the bitmap. The picture box is fixed at 600 and stretched, so at
-            // other resolutions this is scaled by width / 2 and scalefactor only.
-            x = (e.X - bitmap.Width / 2.0) / scalefactor;
-            y = -(e.Y - bitmap.Width / 2.0) / scalefactor;
+            // The bitmap is stretched over the whole box, so the click is turned into bitmap
+            // pixels first, then into maths coordinates.
+            x = (e.X * bitmap.Width / (double)PictureBox1.ClientSize.Width - bitmap.Width / 2.0) / scalefactor;
+            y = -(e.Y * bitmap.Height / (double)PictureBox1.ClientSize.Height - bitmap.Width / 2.0) / scalefactor;
             Label10.Text = "Initial point: (" + Strings.Format(x, "F") + ", " + Strings.Format(y, "F") + ")";
             running = false;
             GoStop();
@@ -772,14 +769,16 @@ namespace Hopalong_Fractals
 
         private void PictureBox1_Paint(object sender, PaintEventArgs e)
         {
-            // The crosshair is fixed at the centre of the 600-pixel picture box. Its circle shows
-            // one unit at the current scale.
-            int pos = 300;
+            // The crosshair is at the centre of the picture box. Its circle shows one unit at the
+            // current scale, across and down the bitmap as it is stretched over the box.
+            int px = PictureBox1.ClientSize.Width / 2, py = PictureBox1.ClientSize.Height / 2;
+            float rx = (float)scalefactor * PictureBox1.ClientSize.Width / bitmap.Width;
+            float ry = (float)scalefactor * PictureBox1.ClientSize.Height / bitmap.Height;
             if (CheckBox1.Checked == true)
             {
-                e.Graphics.DrawLine(Pens.Gray, pos, pos - 10, pos, pos + 10);
-                e.Graphics.DrawLine(Pens.Gray, pos - 10, pos, pos + 10, pos);
-                e.Graphics.DrawEllipse(Pens.Gray, pos - scalefactor, pos - scalefactor, scalefactor * 2, scalefactor * 2);
+                e.Graphics.DrawLine(Pens.Gray, px, py - 10, px, py + 10);
+                e.Graphics.DrawLine(Pens.Gray, px - 10, py, px + 10, py);
+                e.Graphics.DrawEllipse(Pens.Gray, px - rx, py - ry, rx * 2, ry * 2);
             }
         }
 
