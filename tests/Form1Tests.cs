@@ -55,7 +55,7 @@ public class Form1Tests : IDisposable
     private static void Raise(object control, string method, EventArgs e) =>
         control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
 
-    private static void Tick(Form1 form) => Raise(form.Timer1, "OnTick", EventArgs.Empty);
+    private void Tick() => Raise(form.Timer1, "OnTick", EventArgs.Empty);
 
     private Bitmap Picture => (Bitmap)form.PictureBox1.BackgroundImage;
 
@@ -278,7 +278,7 @@ public class Form1Tests : IDisposable
     {
         form.Timer1.Stop();
         for (int i = 0; i < 5; i++)
-            Tick(form);
+            Tick();
         // The same 50,000 points of Classic Barry Martin from (0, 0), counted on the 1200 bitmap:
         // a pixel's first hit gives 22, each later one 2 more.
         double x = 0, y = 0;
@@ -300,7 +300,7 @@ public class Form1Tests : IDisposable
     {
         form.Timer1.Stop();
         typeof(Form1).GetField("NP", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, int.MaxValue - 5);
-        Tick(form);
+        Tick();
         Assert.Equal("No. of points: 10 thousand", form.Label5.Text);
         Assert.Equal("Stop", form.Button2.Text);
     }
