@@ -193,7 +193,8 @@ public class Form1Tests : IDisposable
         form.Button1.PerformClick();
         int w = form.PictureBox1.ClientSize.Width, h = form.PictureBox1.ClientSize.Height;
         Point[] marks = { new Point(w / 2, h / 2 - 8), new Point(w / 2 + 8, h / 2), new Point(w / 2, h / 2 - h / 10), new Point(w / 2 + w / 10, h / 2) };
-        Assert.All(marks, p => Assert.Equal(Color.White.ToArgb(), Shot(form.PictureBox1).GetPixel(p.X, p.Y).ToArgb()));
+        var blank = Shot(form.PictureBox1);
+        Assert.All(marks, p => Assert.Equal(Color.White.ToArgb(), blank.GetPixel(p.X, p.Y).ToArgb()));
         form.CheckBox1.Checked = true;
         var shot = Shot(form.PictureBox1);
         Assert.All(marks, p => Assert.Contains(new[] { -1, 0, 1 }, d => shot.GetPixel(p.X + d, p.Y + d).ToArgb() == Color.Gray.ToArgb()));
