@@ -90,8 +90,9 @@ namespace Hopalong_Fractals
                     y = Conversions.ToDouble(sy);
                     x = Conversions.ToDouble(sx);
                     int ex = (int)Math.Round(x * scalefactor + ctr);
-                    int why = (int)Math.Round(y * scalefactor + ctr);
-                    // As in Calculate, only a point inside the bitmap is drawn.
+                    int why = (int)Math.Round(-y * scalefactor + ctr);
+                    // As in Calculate, y is negated so up is positive, and only a point inside
+                    // the bitmap is drawn.
                     if (Conversions.ToBoolean(Operators.AndObject(InsideLimits(ex), InsideLimits(why))))
                         SetRGBvalue(((why * bmscale) + ex) << 2, Color.DarkRed);
                 }

@@ -316,4 +316,23 @@ public class Form1Tests : IDisposable
         Assert.True(drawn.Length > 100);
         Assert.All(drawn, p => Assert.Equal(Color.DarkRed.ToArgb() & White, p));
     }
+
+    [Fact]
+    public void QuadraticComplexOutlineIsTheSetTheOrbitRunsIn()
+    {
+        form.ComboBox1.SelectedItem = "Quadratic complex";
+        form.NumericUpDown1.Value = -0.12m;
+        form.NumericUpDown2.Value = 0.75m;
+        var pixels = Pixels(Picture);
+        var outline = Enumerable.Range(0, pixels.Length).Where(i => pixels[i] == (Color.DarkRed.ToArgb() & White)).ToArray();
+        Assert.True(outline.Length > 100);
+        int escaped = outline.Count(i =>
+        {
+            double x = (i % 1200 - 600) / 180.0, y = -(i / 1200 - 600) / 180.0;
+            for (int n = 0; n < 4; n++)
+                (x, y) = (x * x - y * y - 0.12, 2 * x * y + 0.75);
+            return x * x + y * y > 4;
+        });
+        Assert.True(escaped < outline.Length / 20, escaped + " of " + outline.Length);
+    }
 }
