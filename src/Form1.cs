@@ -167,6 +167,7 @@ namespace Hopalong_Fractals
             // A new resolution takes effect only on Reset. The bitmap and hit array are rebuilt
             // together so Calculate's indexes stay in step with bmsize.
             bmsize = Convert.ToInt32(NumericUpDown6.Value);
+            bitmap.Dispose();
             bitmap = new Bitmap(bmsize, bmsize);
             PictureBox1.BackgroundImage = bitmap;
             Data = new int[bmsize + 1, bmsize + 1];
@@ -808,6 +809,7 @@ namespace Hopalong_Fractals
                 p.Color = Color.FromArgb(rgbvalues[2], rgbvalues[1], rgbvalues[0]);
                 e.Graphics.DrawLine(p, c, 0, c, 20);
             }
+            p.Dispose();
         }
     }
 }
