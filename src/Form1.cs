@@ -232,7 +232,7 @@ namespace Hopalong_Fractals
         /// </summary>
         private void SetRGBvalue(int p, int c, int pf, int po)
         {
-            int blu, gre, red, rng;
+            int blu, rng;
             int red_pos, gre_pos, blu_pos;
             red_pos = p + (po + 2) % 3;
             gre_pos = p + (po + 1) % 3;
@@ -411,7 +411,6 @@ namespace Hopalong_Fractals
                 // NaN coordinate to int, is treated as divergence. Drawing stops and the user
                 // hears the Asterisk sound.
                 ProjectData.SetProjectError(ex1);
-                Exception ex2 = ex1;
                 Label5.Text = "DIVERGENT SERIES";
                 Label6.Text = "";
                 Timer1.Stop();
