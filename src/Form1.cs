@@ -232,7 +232,7 @@ namespace Hopalong_Fractals
         /// </summary>
         private void SetRGBvalue(int p, int c, int pf, int po)
         {
-            int blu, rng;
+            int top, rng;
             int red_pos, gre_pos, blu_pos;
             red_pos = p + (po + 2) % 3;
             gre_pos = p + (po + 1) % 3;
@@ -262,12 +262,12 @@ namespace Hopalong_Fractals
             }
             else
             {
-                // rng is the colour step per count within one band. With pf = 16, rng = 16 and blu
+                // rng is the colour step per count within one band. With pf = 16, rng = 16 and top
                 // = 240, the full brightness any band reaches.
                 rng = 256 / pf;
-                blu = (pf - 1) * rng;
+                top = (pf - 1) * rng;
                 // Counts are clamped to 6 * pf so that c / pf stays within the seven cases 0 to 6
-                // below. A larger count falls in case 6, which is uniform grey at level blu.
+                // below. A larger count falls in case 6, which is uniform grey at level top.
                 if (c > 6 * pf)
                     c = 6 * pf;
                 // Each band of pf counts ramps one channel up or down, giving red, then yellow,
@@ -286,42 +286,42 @@ namespace Hopalong_Fractals
                         {
                             rgbvalues[blu_pos] = (byte)(0 ^ comp);
                             rgbvalues[gre_pos] = (byte)((c - pf) * rng ^ comp);
-                            rgbvalues[red_pos] = (byte)(blu ^ comp);
+                            rgbvalues[red_pos] = (byte)(top ^ comp);
                             break;
                         }
                     case 2:
                         {
                             rgbvalues[blu_pos] = (byte)(0 ^ comp);
-                            rgbvalues[gre_pos] = (byte)(blu ^ comp);
-                            rgbvalues[red_pos] = (byte)(blu - (c - pf * 2) * rng ^ comp);
+                            rgbvalues[gre_pos] = (byte)(top ^ comp);
+                            rgbvalues[red_pos] = (byte)(top - (c - pf * 2) * rng ^ comp);
                             break;
                         }
                     case 3:
                         {
                             rgbvalues[blu_pos] = (byte)((c - 3 * pf) * rng ^ comp);
-                            rgbvalues[gre_pos] = (byte)(blu ^ comp);
+                            rgbvalues[gre_pos] = (byte)(top ^ comp);
                             rgbvalues[red_pos] = (byte)(0 ^ comp);
                             break;
                         }
                     case 4:
                         {
-                            rgbvalues[blu_pos] = (byte)(blu ^ comp);
-                            rgbvalues[gre_pos] = (byte)(blu - (c - pf * 4) * rng ^ comp);
+                            rgbvalues[blu_pos] = (byte)(top ^ comp);
+                            rgbvalues[gre_pos] = (byte)(top - (c - pf * 4) * rng ^ comp);
                             rgbvalues[red_pos] = (byte)(0 ^ comp);
                             break;
                         }
                     case 5:
                         {
-                            rgbvalues[blu_pos] = (byte)(blu ^ comp);
+                            rgbvalues[blu_pos] = (byte)(top ^ comp);
                             rgbvalues[gre_pos] = (byte)((c - 5 * pf) * rng ^ comp);
                             rgbvalues[red_pos] = (byte)((c - 5 * pf) * rng ^ comp);
                             break;
                         }
                     case 6:
                         {
-                            rgbvalues[blu_pos] = (byte)(blu ^ comp);
-                            rgbvalues[gre_pos] = (byte)(blu ^ comp);
-                            rgbvalues[red_pos] = (byte)(blu ^ comp);
+                            rgbvalues[blu_pos] = (byte)(top ^ comp);
+                            rgbvalues[gre_pos] = (byte)(top ^ comp);
+                            rgbvalues[red_pos] = (byte)(top ^ comp);
                             break;
                         }
                 }
